@@ -1117,7 +1117,7 @@ namespace ICPTool
                             int Sum = int.Parse(str1, NumberStyles.HexNumber);
 
                             ArrayList realbyte = new ArrayList();
-                            realbyte = AppState.ConvertByteAry(str2, 2); // string 2个切割为一个byte放进ArrayList
+                            realbyte = AppState.SplitString(str2, 2); // string 2个切割为一个byte放进ArrayList
 
                             // The record length field must equal the number of bytes actually
                             // parsed from the line. Any mismatch rejects the whole file.

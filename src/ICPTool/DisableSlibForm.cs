@@ -154,13 +154,13 @@ namespace ICPTool
 
             // Rejects text that is not hex before it is converted. MaxLength 8 in the designer
             // keeps the value within 32 bits, for example "FFFFFFFF".
-            if (AppState.HexCheckASCII(tbPassword.Text) == false) //是否為UNICODE
+            if (AppState.IsHexString(tbPassword.Text) == false) //是否為UNICODE
             {
                 MessageBox.Show(label5.Text + StringTable.GetString29() + ICPTool.CInfoStringName.GetInfoString(StringTable.GetString37()), ICPTool.CInfoStringName.GetInfoString(StringTable.GetString2()), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            UInt32 ui32Temp = AppState.HexStringToUInt32(tbPassword.Text, 16);
+            UInt32 ui32Temp = AppState.ParseUInt(tbPassword.Text, 16);
             // 0 and 0xFFFFFFFF are refused as passwords. The dialog stays open, so the user can
             // correct the entry.
             if ((ui32Temp == 0) || (ui32Temp == 0xFFFFFFFF))
@@ -336,7 +336,7 @@ namespace ICPTool
             int i;
             int ui32TempPageCount = 0;
 
-            UInt32 ui32MCUFlashSize = AppState.FlashEndAddr;
+            UInt32 ui32MCUFlashSize = AppState.APFlashSize;
             UInt32 ui32PageSize = (UInt32)AppState.PageSize;
 
             ui32TempPageCount = ((int)(ui32MCUFlashSize / ui32PageSize));

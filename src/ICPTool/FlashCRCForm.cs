@@ -159,7 +159,7 @@ namespace ICPTool
             {
                 for (i = 0; i < i32APSize; i++)
                 {
-                    comboBoxSE_S.Items.Add(StringTable.GetString6() + (i + 0x4000).ToString() + StringTable.GetString7() + (AppState.APStartAddress + (i * u32PageSize)).ToString(StringTable.GetString0()));
+                    comboBoxSE_S.Items.Add(StringTable.GetString6() + (i + 0x4000).ToString() + StringTable.GetString7() + (AppState.FlashStartAddr + (i * u32PageSize)).ToString(StringTable.GetString0()));
                 }
                 comboBoxSE_S.SelectedIndex = 0;
             }
@@ -170,7 +170,7 @@ namespace ICPTool
             {
                 for (i = 0; i < i32APSize; i++)
                 {
-                    comboBoxSE_E.Items.Add(StringTable.GetString6() + (i + 0x4000).ToString() + StringTable.GetString7() + (AppState.APStartAddress + (i * u32PageSize)).ToString(StringTable.GetString0()));
+                    comboBoxSE_E.Items.Add(StringTable.GetString6() + (i + 0x4000).ToString() + StringTable.GetString7() + (AppState.FlashStartAddr + (i * u32PageSize)).ToString(StringTable.GetString0()));
                 }
                 comboBoxSE_E.SelectedIndex = comboBoxSE_E.Items.Count - 1;
             }//End Page Item

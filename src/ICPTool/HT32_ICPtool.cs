@@ -162,9 +162,18 @@ namespace ICPTool
 
     public enum DeviceConnectStatus
     {
-        DISCONNECTED = 0,
+        LINK_DISCONNECTED = 0,
         LINK_CONNECTED = 1,
         LINK_MCU_CONNECTED = 2
+    }
+
+    /// <summary>
+    /// Ranked: operations that write need WRITE_DATA or above.
+    /// </summary>
+    public enum MODE_TYPE : byte
+    {
+        NONE = 0,
+        WRITE_DATA = 1
     }
 
     public enum AddressPosition
@@ -227,6 +236,19 @@ namespace ICPTool
         public UInt32 FileInMemoPos;
         public List<HEXFILEPARTINFO> partInfo;
         public byte StoreLinkerPosition;
+    }
+
+    /// <summary>
+    /// One run of consecutive file bytes. pData is allocated at 64 KiB because the loaders copy a
+    /// part into it; PartSize says how many bytes are valid.
+    /// </summary>
+    public class HEXFILEPARTINFO
+    {
+        public uint PartStartAddress;
+        public uint PartEndAddress;
+        public int PartSize;
+        public int PartChecksum;
+        public byte[] pData = new byte[65536];
     }
 
     public struct DeviceNameInfo

@@ -263,7 +263,7 @@ namespace ICPTool
                 AddValueToTable(count, ref file);
                 AppState.GetFirstSectorInforToFile(ref file);
                 AppState.m_FileInfoList[Index] = file;
-                AppState.m_currFileInfo = file;
+                AppState.CurrentFile = file;
                 AddFileInfoContent(AppState.m_FileInfoList);
 
                 m_showProgressBarFlag = true;
@@ -368,7 +368,7 @@ namespace ICPTool
                     break;
                 case 2:
                     {
-                        if (AppState.checkUsesFap204InsteadFap202_MainBoot_Value(AppState.entryIdentifyChip))
+                        if (AppState.SupportsHighLevelFap(AppState.entryIdentifyChip))
                         {
                             content[0] = 204;
                         }
@@ -950,7 +950,7 @@ namespace ICPTool
                 FileInfo file = AppState.m_FileInfoList[index];
                 // Sector indexes are cast to ushort when sent to the target, so an index above
                 // 65535 would wrap.
-                int[] sectors = AppState.GetFileSectorIndexes(file, AppState.sectorSize, AppState.IC_START_ADDR, AppState.ICPflash_CellSize);
+                int[] sectors = AppState.GetFileSectorIndexes(file, (uint)AppState.SectorSize, AppState.IC_START_ADDR, AppState.ICPflash_CellSize);
 
                 AddSuccessMsgToProgress(1);
                 AddSuccessMsgToProgress(file.LoadFileType + StringTable.GetString29() + CInfoStringName.GetInfoString(StringTable.GetString876()));

@@ -17,7 +17,7 @@ namespace ICPTool
         #region Disable defend code
         void OnDisableSlibClick(object sender, EventArgs e)
         {
-            if (AppState.LinkStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
+            if (AppState.DeviceConnectStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
             {
                 ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString696()), CInfoStringName.GetInfoString(StringTable.GetString33()), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString696()), true);
@@ -281,7 +281,7 @@ namespace ICPTool
                 return false;
             }
 
-            UInt32 optionValue = AppState.HexStringToUInt(AppState.OptionByte, 16);
+            UInt32 optionValue = AppState.ParseUInt(AppState.OptionByte, 16);
             // The option byte address must be word aligned: 0x10 passes, 0x12 is rejected.
             if (optionValue % 4 != 0)
             {
@@ -335,7 +335,7 @@ namespace ICPTool
         #region FlashCRC
         void OnFlashCrcClick(object sender, EventArgs e)
         {
-            if (AppState.LinkStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
+            if (AppState.DeviceConnectStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
             {
                 ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString696()), CInfoStringName.GetInfoString(StringTable.GetString33()), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString696()), true);
@@ -347,7 +347,7 @@ namespace ICPTool
             bool isHT3x = false;
             // Only HT3x parts are asked for their boot AP state; for every other part the form
             // gets false.
-            if (AppState.IsHT3x(AppState.McuType))
+            if (AppState.IsAPSupported(AppState.McuType))
             {
                 byte IsSysMemoryAPMode = 0;
                 byte LINKERRET = linkInterface.Target_GetBootMemoryAPMode(out IsSysMemoryAPMode);
@@ -395,7 +395,7 @@ namespace ICPTool
                 if (icol == 17)
                     return;
 
-                gridView.Rows[irow].Cells[icol].Value = AppState.HexStringToUInt(gridView.Rows[irow].Cells[icol].Value.ToString(), 16).ToString(StringTable.GetString346());
+                gridView.Rows[irow].Cells[icol].Value = AppState.ParseUInt(gridView.Rows[irow].Cells[icol].Value.ToString(), 16).ToString(StringTable.GetString346());
                 int i;
                 for (i = 1; i <= 16; i++)
                 {
@@ -420,7 +420,7 @@ namespace ICPTool
             {
                 // In the word layout cells 1 to 4 each hold a 32-bit value, and the text goes into
                 // column 5.
-                gridView.Rows[irow].Cells[icol].Value = AppState.HexStringToUInt(gridView.Rows[irow].Cells[icol].Value.ToString(), 16).ToString(StringTable.GetString0());
+                gridView.Rows[irow].Cells[icol].Value = AppState.ParseUInt(gridView.Rows[irow].Cells[icol].Value.ToString(), 16).ToString(StringTable.GetString0());
                 int i;
                 for (i = 1; i <= 4; i++)
                 {
@@ -434,7 +434,7 @@ namespace ICPTool
                     }
                     else
                     {
-                        UInt32 val = AppState.HexStringToUInt(gridView.Rows[irow].Cells[i].Value.ToString(), 16);
+                        UInt32 val = AppState.ParseUInt(gridView.Rows[irow].Cells[i].Value.ToString(), 16);
                         // Words are split least significant byte first, so 0x12345678 becomes 78
                         // 56 34 12 in the buffer.
                         Option_DI[(i * 4) - 4] = (byte)(val & 0xFF);
@@ -527,7 +527,7 @@ namespace ICPTool
         {
             // The check compares enum values, so it relies on the connection states being declared
             // in ascending order with target connected below MCU connected.
-            if (AppState.LinkStatus < DeviceConnectStatus.LINK_TARGET_CONNECTED)
+            if (AppState.DeviceConnectStatus < DeviceConnectStatus.LINK_CONNECTED)
             {
                 ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString696()), CInfoStringName.GetInfoString(StringTable.GetString33()), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString696()), true);
@@ -677,14 +677,14 @@ namespace ICPTool
 
             if (deviceComboBox.Text.Contains(StringTable.GetString748()))
             {
-                startAddressTextBox.Text = AppState.m_InitialSpeed.ToString(StringTable.GetString0());
+                startAddressTextBox.Text = AppState.StartAddressOfFlash.ToString(StringTable.GetString0());
                 if (string.IsNullOrEmpty(AppState.ConfigFile))
                     lengthBox.Text = StringTable.GetString16();
                 else
                 {
                     // calPage returns a size in units of 1024 bytes, and the cast truncates; 2.5
                     // gives 2560.
-                    UInt32 npage = (UInt32)(AppState.calPage(AppState.ConfigFile.Replace(StringTable.GetString101(), StringTable.GetString80())) * 1024f);
+                    UInt32 npage = (UInt32)(AppState.ParseFloat(AppState.ConfigFile.Replace(StringTable.GetString101(), StringTable.GetString80())) * 1024f);
                     lengthBox.Text = npage.ToString(StringTable.GetString0());
                 }
             }
@@ -752,7 +752,7 @@ namespace ICPTool
             settingsForm.ShowDialog();
             // New link settings are sent to the linker only when a link exists; otherwise they are
             // only stored for the next connection.
-            if (AppState.LinkStatus != DeviceConnectStatus.LINK_DISCONNECTED)
+            if (AppState.DeviceConnectStatus != DeviceConnectStatus.LINK_DISCONNECTED)
                 linkInterface.Target_Setting(AppState.m_TargetInterface, AppState.m_TargetSpeed);
         }
 
@@ -772,7 +772,7 @@ namespace ICPTool
         {
             bool bIsSlibState = false;
             UInt32 CRC = 0;
-            if (AppState.LinkStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
+            if (AppState.DeviceConnectStatus != DeviceConnectStatus.LINK_MCU_CONNECTED)
             {
                 ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString696()), CInfoStringName.GetInfoString(StringTable.GetString33()), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString696()), true);
@@ -793,10 +793,10 @@ namespace ICPTool
             if ((ErrCode2 & 0x01) == 0x01 || ErrCode2 == 0x2)
                 bIsSlibState = true;
 
-            // The target has to be in program reset and initialized at the configured speed before
+            // The target has to be in program reset and initialized at the flash start address before
             // the CRC can be read; if either step fails, no read is tried.
             if (linkInterface.Target_SetState(TARGET_RESET_STATE.RESET_PROGRAM) != 0 ||
-                linkInterface.Target_Init(AppState.m_InitialSpeed) != 0)
+                linkInterface.Target_Init(AppState.StartAddressOfFlash) != 0)
             {
                 AddMessageText(StringTable.GetString683(), StringTable.GetString684());
                 return;

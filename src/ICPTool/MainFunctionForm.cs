@@ -29,7 +29,7 @@ namespace ICPTool
             // Bit 1 of FileInMemoPos marks file data in the Bank 3 region, so Bank 3 is enabled
             // before any part is compared.
             if((fileInfo.FileInMemoPos & 0x00000002) == 0x00000002)
-               linkInterface.EnableBank3Function((byte)AppState.Bank3Mode, (byte)AppState.Bank3Option, AppState.GetBank3Config(), AppState.ParseUInt(AppState.Bank3AddressText, 16));
+               linkInterface.EnableBank3Function((byte)AppState.ucConnectMode, (byte)AppState.ucUSBBridgeConnType, AppState.Main_Info_Get(), AppState.ParseUInt(AppState.ucBankMapRAM, 16));
 
             byte _linker_result = 0;
             int filelength = fileInfo.FileSize;
@@ -422,7 +422,7 @@ namespace ICPTool
                     // classified in GetAddressPosition. Bank 3 is set up again before every block
                     // that falls in this window.
                     if(addr >= ((int)0x08400000) && addr < ((int)0x09400000))
-                        linkInterface.EnableBank3Function((byte)AppState.Bank3Mode, (byte)AppState.Bank3Option, AppState.GetBank3Config(), AppState.ParseUInt(AppState.Bank3AddressText, 16));
+                        linkInterface.EnableBank3Function((byte)AppState.ucConnectMode, (byte)AppState.ucUSBBridgeConnType, AppState.Main_Info_Get(), AppState.ParseUInt(AppState.ucBankMapRAM, 16));
 
                     result = linkInterface.ReadMemory((uint)addr, read_size, dataA, readOffset, totalLength, AppState.McuSeries);
                     if(result != 0)
@@ -524,7 +524,7 @@ namespace ICPTool
                         return false;
                     }
 
-                    if(!linkInterface.Linker_ReadSPIFlashStatus(out flashStatus, AppState.OfflineFlashPassword))
+                    if(!linkInterface.Linker_ReadSPIFlashStatus(out flashStatus, AppState.akb))
                         break;
 
                     status = BitConverter.ToUInt32(flashStatus, 2);
@@ -743,7 +743,7 @@ namespace ICPTool
             else
             {
                 uint RW_ADD = AppState.ParseUInt(address, 16);
-                uint rr_end = AppState.GetMainFlashSize();
+                uint rr_end = AppState.GetFlashSize();
                 if(AppState.McuSeries == MCUSERIALS.HT32F493x5 || AppState.McuSeries == MCUSERIALS.HT32F491x3 || AppState.McuSeries == MCUSERIALS.HT32F49041)
                 {
                     if(RW_ADD < 0x08000000)
@@ -830,7 +830,7 @@ namespace ICPTool
             {
                 uint RW_ADD = AppState.ParseUInt(address, 16);
                 uint NUM = AppState.ParseUInt(length, 16);
-                uint rr_end = AppState.GetMainFlashSize();
+                uint rr_end = AppState.GetFlashSize();
 
                 if(AppState.McuSeries == MCUSERIALS.HT32F493x5 || AppState.McuSeries == MCUSERIALS.HT32F491x3 || AppState.McuSeries == MCUSERIALS.HT32F49041)
                 {

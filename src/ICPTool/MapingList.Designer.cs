@@ -85,13 +85,13 @@ namespace ICPTool
         }
         public void SetSize( uint FlashSize , uint extFlashSize , uint sysMemoSize = 0)
         {
-            uiMainStep = AppState.ICPSectorSize ;
+            uiMainStep = AppState.SectorSize ;
             uiFlashSize = FlashSize;
             uiExtFlashSize = extFlashSize;
             uiSysMemorySize = sysMemoSize;
 
             uiSysMemoStartAddr = AppState.SYSMEMOstartAddr;
-            iSysMemoStep = AppState.ICPSectorSize;
+            iSysMemoStep = AppState.SectorSize;
         }
         public int GetItemsNum()
         {
@@ -413,7 +413,7 @@ namespace ICPTool
             int count = 0;
             foreach (ListViewItem lvi in lvmapingList.CheckedItems)
             {
-                aSectorIndex[count] = AppState.String2Int(lvi.SubItems[0].Text.Substring(6));
+                aSectorIndex[count] = AppState.ParseInt(lvi.SubItems[0].Text.Substring(6), 10);
                 count++;
             }
             return aSectorIndex;
@@ -464,7 +464,7 @@ namespace ICPTool
             int count = 0;
             foreach (ListViewItem lvi in lvmapingList.CheckedItems)
             {
-                aSectorIndex[count] = AppState.String2Integer(lvi.SubItems[1].Text.Substring(2), System.Globalization.NumberStyles.HexNumber);
+                aSectorIndex[count] = AppState.ParseInt(lvi.SubItems[1].Text.Substring(2), System.Globalization.NumberStyles.HexNumber);
                 count++;
             }
             

@@ -312,7 +312,7 @@ namespace ICPTool
                 this.m_LinkInterface.EnableBank3Function((byte)AppState.ucConnectMode,
                     (byte)AppState.ucUSBBridgeConnType,
                     AppState.Main_Info_Get(),
-                    AppState.byteMapRAM_Bit(AppState.ucBankMapRAM, 16));
+                    AppState.ParseUInt(AppState.ucBankMapRAM, 16));
             // These controls are updated directly from the worker thread.
             this.progressBar1.Minimum = 0;
             this.progressBar1.Maximum = dwSector.Length;
@@ -330,7 +330,7 @@ namespace ICPTool
             // follow either way.
             if (0 != this.m_LinkInterface.SectorEraseOperation(dwSector, dwSectorBaseAddr,
                 AppState.Main_Info_Get(),
-                AppState.uiSectorSize))
+                (uint)AppState.SectorSize))
             {
                 this.ShowMessage(CInfoStringName.GetInfoString("InfoStr:158")
                     , CInfoStringName.GetInfoString("InfoStr:4")

@@ -623,7 +623,7 @@ namespace ICPTool
             // only when the unlock succeeds.
             if (num == 1 || num == 2)
             {
-                if (linkInterface.DisableAccessProtection(AppState.McuSeries, num, AppState.UnlockOption))
+                if (linkInterface.DisableAccessProtection(AppState.McuSeries, num, AppState.CHIP_USER_OPTION))
                 {
                     ReloadFromDevice();
                     FinishProgress();
@@ -1418,23 +1418,23 @@ namespace ICPTool
         {
             var thread = new System.Threading.Thread(ShowProgressDialog);
             thread.Start();
-            AppState.ProgressValue = 0;
-            AppState.ProgressMode = mode;
+            AppState.iNowProgress = 0;
+            AppState.iNowMarquee = mode;
         }
 
         private void SetProgressMessage(string message)
         {
-            AppState.ProgressMessage = message;
+            AppState.strNowWorks = message;
         }
 
         private void FinishProgress()
         {
-            AppState.ProgressValue = 100;
+            AppState.iNowProgress = 100;
         }
 
         private void ResetProgressMode()
         {
-            AppState.ProgressMode = 0;
+            AppState.iNowMarquee = 0;
         }
 
         private void InitializeComponent()
