@@ -6,7 +6,6 @@ using App.Text;
 
 namespace ICPTool {
     public partial class MainFunctionForm : Form {
-        private TextBox logTextBox ;
         static AutoResetEvent outputLock = new AutoResetEvent(true);
         private void AppendLog(String message, bool addBlankLine)
         {

@@ -580,13 +580,13 @@ namespace ICPTool
         void HandleShortcutKeys(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.F1)
-                ShowHelp(null, null);
+                OnManualClick(null, null);
             // F8 steps only while the step menu item is enabled; F1 and Ctrl+S work at any time.
             if (stepMenuItem.Enabled && e.KeyData == Keys.F8)
-                btnGo_Click(null, null);
+                OnWriteClick(null, null);
 
             if (e.KeyData == (Keys.S | Keys.Control))
-                btnSaveConfig_Click(null, null);
+                OnSaveButtonClick(null, null);
         }
 
         #region HelpFile
@@ -786,7 +786,7 @@ namespace ICPTool
             // that call succeeds.
             if (linkInterface.IsAccessProtected(out ErrCode2, AppState.McuType) != 0)
             {
-                AddMessageText(StringTable.GetString683(), StringTable.GetString684());
+                ShowLinkError(StringTable.GetString683(), StringTable.GetString684());
                 return;
             }
             // The target counts as locked when bit 0 of the code is set or the code is exactly 2.
@@ -798,7 +798,7 @@ namespace ICPTool
             if (linkInterface.Target_SetState(TARGET_RESET_STATE.RESET_PROGRAM) != 0 ||
                 linkInterface.Target_Init(AppState.StartAddressOfFlash) != 0)
             {
-                AddMessageText(StringTable.GetString683(), StringTable.GetString684());
+                ShowLinkError(StringTable.GetString683(), StringTable.GetString684());
                 return;
             }
 
