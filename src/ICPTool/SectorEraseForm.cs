@@ -273,7 +273,7 @@ namespace ICPTool
                     // the locked sectors dropped, No cancels the whole erase.
                     if ((dwSector[index] >= ulBeginIndex) && (dwSector[index] <= ulBeginAddress))
                     {
-                        if (this.ShowMessage(CInfoStringName.GetInfoString("InfoStr:155") + "ReadLock: 0x" + ulBeginIndex.ToString() + "-0x" + ulBeginAddress.ToString(), CInfoStringName.GetInfoString("InfoStr:156"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                        if (this.ShowMessage(CInfoStringName.GetInfoString("InfoStr:155") + "ReadLock: 0x" + ulBeginIndex.ToString("X") + "-0x" + ulBeginAddress.ToString("X"), CInfoStringName.GetInfoString("InfoStr:156"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
                             break;
                         m_isEraseProcessing = false;
                         return;
