@@ -155,6 +155,11 @@ namespace ICPTool
                 m_Open = index;
                 return LINK_STATUS.OK;
             }
+            if (command == (byte)LINKER_CMD.LIST)
+            {
+                reply = Encoding.UTF8.GetBytes(string.Join("\n", m_Serials));
+                return LINK_STATUS.OK;
+            }
             if (m_Open < 0)
                 return LINK_STATUS.FAILED;
             switch (command)

@@ -27,7 +27,8 @@ namespace ICPTool
         GET_VERSION = 0xF2, // reply: u32 firmware version
         LED = 0xF3,         // request: u32 ms; reply: LED mask
         SPI_STATUS = 0xF4,  // request: password (UTF-8); reply: the 49-byte status block
-        SPI_ERASE = 0xF5
+        SPI_ERASE = 0xF5,
+        LIST = 0xF6         // reply: the serials of the adapters present (UTF-8, one per line)
     }
 
     /// <summary>Status bytes the adapter answers with, and the link's own compare result.</summary>
@@ -252,6 +253,14 @@ namespace ICPTool
         #endregion
 
         #region adapter
+
+        /// <summary>The serials of the adapters present; none when the answer fails.</summary>
+        public List<string> Linker_GetSerials()
+        {
+            if (Send(LINKER_CMD.LIST, null, out byte[] reply) != LINK_STATUS.OK)
+                return new List<string>();
+            return new List<string>(Encoding.UTF8.GetString(reply).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
 
         public byte Linker_Open(string serial)
         {

@@ -38,10 +38,12 @@ namespace ICPTool
             InitializeComponent();
             // The poll and the version check write controls from their worker threads.
             Control.CheckForIllegalCrossThreadCalls = false;
-            linkInterface = new CLinkInterface();
+            // The adapter and its target are the stand-in this program is built with.
+            linkInterface = new CLinkInterface(new SimulatedAdapter());
             defaultColumnNames = CLinkInterface.ByteColumnNames;
             extendedColumnNames = CLinkInterface.WordColumnNames;
-            currentFwVersion = CLinkInterface.BundledFirmwareVersion;
+            // The adapter firmware this tool release is made for carries the tool's version.
+            currentFwVersion = typeof(MainFunctionForm).Assembly.GetName().Version.ToString(3);
             // The adapter's own SPI flash store can be read on any target.
             deviceComboBox.Items.Add(StringTable.GetString678());
             formatComboBox.SelectedIndex = 0;
@@ -84,15 +86,13 @@ namespace ICPTool
 
         private void LogMessage(string message, bool addBlankLine)
         {
-            outputLock.WaitOne();
-            try
+            // Taken on the thread that writes, so a worker waiting for the UI thread holds no lock.
+            OnUiThread(() =>
             {
-                OnUiThread(() => AppendLog(message, addBlankLine));
-            }
-            finally
-            {
+                outputLock.WaitOne();
+                AppendLog(message, addBlankLine);
                 outputLock.Set();
-            }
+            });
         }
 
         private void AddSuccessMsgToProgress(string message, bool addBlankLine) => LogMessage(message, addBlankLine);
@@ -259,7 +259,8 @@ namespace ICPTool
             }
             AppState.DeviceConnectStatus = DeviceConnectStatus.LINK_CONNECTED;
             LogMessage(CInfoStringName.GetInfoString(CInfoStringName.Linker_Connect_Success_Info) + StringTable.GetString29() + serial, true);
-            if (LinkerFWNeedUpgrade(libVersion))
+            // The adapter reports its firmware as one number, major, minor and patch in decimal digits.
+            if (LinkerFWNeedUpgrade(new Version(fwVersion / 100, fwVersion / 10 % 10, fwVersion % 10).ToString()))
                 ShowMessage(CInfoStringName.GetInfoString(CInfoStringName.Linker_FWUpdata_Confirm_Info), CInfoStringName.GetInfoString(CInfoStringName.Messagebox_Warning_Info), MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
@@ -284,7 +285,14 @@ namespace ICPTool
         private void UpdateChipInfo(int pid, uint uid, MCUSERIALS chip)
         {
             AppState.McuSeries = chip;
-            linkInterface.ApplyTargetGeometry(chip);
+            // The files give no flash layout per series: it is that of the part the stand-in
+            // simulates, one page per erase sector, boot memory in its own window.
+            AppState.StartAddressOfFlash = SimulatedAdapter.MainFlashBase;
+            AppState.PageSize = AppState.SectorSize = SimulatedAdapter.SectorSize;
+            AppState.PageCount = SimulatedAdapter.MainFlashSize / SimulatedAdapter.SectorSize;
+            AppState.BootMemoryStart = SimulatedAdapter.BootMemoryBase;
+            AppState.BootMemorySize = SimulatedAdapter.BootMemorySize;
+            AppState.BootMemoryEnabled = true;
             OnUiThread(() => ApplyMcuLayout(chip));
         }
 
