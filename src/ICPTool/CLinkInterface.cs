@@ -52,7 +52,7 @@ namespace ICPTool
         public const uint Flash3Base = 0x40023000;         // FLASH3_REGISTERS base
         public const uint OptionAreaAddress = 0x1FFFC000;  // the 4 KiB value/complement image
         public const int OptionAreaSize = 4096;
-        public const uint PidAddress = (uint)FLASH1_REGISTERS.PNSR;
+        public const uint PidAddress = (uint)FLASH1_REGISTERS.PNSR; // given for FLASH1 parts, used for all
         public const uint UidAddress = 0x1FFFF7E8;
         public const uint SpimStart = 0x08400000, SpimEnd = 0x09400000;
 
