@@ -144,6 +144,20 @@ public class MainFunctionFormTests : IDisposable
     }
 
     [Fact]
+    public void CrcCheckShowsTheDeviceCrcOfTheWholeFlashAsTheIdentifiedLayoutHasIt()
+    {
+        Connect();
+        Get<ToolStripMenuItem>("crcCheckMenuItem").PerformClick();
+        // the value is shown through a number format the blank string block hides
+        Assert.Single(dialogs);
+        CLinkInterface link = (CLinkInterface)Field("linkInterface");
+        byte[] flash = new byte[AppState.GetFlashSize()];
+        Assert.Equal(0, link.ReadMemory(AppState.StartAddressOfFlash, flash.Length, flash, 0, flash.Length, AppState.McuSeries));
+        Assert.Equal(0, link.Target_ReadCRC(out uint crc));
+        Assert.Equal(link.GetLoadFileCRCCode(flash, flash.Length), crc);
+    }
+
+    [Fact]
     public void AFileThatCannotBeOpenedIsDroppedFromTheList()
     {
         Invoke(page, "LoadConfigFile", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin"));
