@@ -20,10 +20,10 @@ namespace ICPTool
             public bool Contains(uint address) { return address >= Base && address - Base < Memory.Length; }
         }
 
-        // The simulated part: main flash, boot memory at its window, SPIM, SRAM (sizes invented)
-        public const uint MainFlashBase = 0x08000000, BootMemoryBase = 0x1FFF0000, SramBase = 0x20000000;
-        public const int MainFlashSize = 128 * 1024, BootMemorySize = 16 * 1024, SpimSize = 1024 * 1024, SramSize = 32 * 1024;
-        public const int SectorSize = 2048, SpimSectorSize = 4096;
+        // The simulated part: main flash and boot memory as DeviceMap lays them out, SPIM, SRAM (sizes invented)
+        private const uint MainFlashBase = DeviceMap.MainFlashBase, BootMemoryBase = DeviceMap.BootMemoryBase, SramBase = 0x20000000;
+        private const int MainFlashSize = DeviceMap.MainFlashSize, BootMemorySize = DeviceMap.BootMemorySize, SpimSize = 1024 * 1024, SramSize = 32 * 1024;
+        private const int SectorSize = DeviceMap.SectorSize, SpimSectorSize = 4096;
 
         private readonly List<string> m_Serials;
         private readonly MCUSERIALS m_Series;

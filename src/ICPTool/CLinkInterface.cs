@@ -57,6 +57,10 @@ namespace ICPTool
         public const uint UidAddress = 0x1FFFF7E8;
         public const uint SpimStart = 0x08400000, SpimEnd = 0x09400000;
 
+        // The flash layout taken for the identified part; the files give none per series
+        public const uint MainFlashBase = 0x08000000, BootMemoryBase = 0x1FFF0000;
+        public const int MainFlashSize = 128 * 1024, BootMemorySize = 16 * 1024, SectorSize = 2048;
+
         /// <summary>Part ID to series.</summary>
         public static readonly Dictionary<uint, MCUSERIALS> PidTable = new Dictionary<uint, MCUSERIALS>
         {

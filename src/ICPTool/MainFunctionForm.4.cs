@@ -285,13 +285,13 @@ namespace ICPTool
         private void UpdateChipInfo(int pid, uint uid, MCUSERIALS chip)
         {
             AppState.McuSeries = chip;
-            // The files give no flash layout per series: it is that of the part the stand-in
-            // simulates, one page per erase sector, boot memory in its own window.
-            AppState.StartAddressOfFlash = SimulatedAdapter.MainFlashBase;
-            AppState.PageSize = AppState.SectorSize = SimulatedAdapter.SectorSize;
-            AppState.PageCount = SimulatedAdapter.MainFlashSize / SimulatedAdapter.SectorSize;
-            AppState.BootMemoryStart = SimulatedAdapter.BootMemoryBase;
-            AppState.BootMemorySize = SimulatedAdapter.BootMemorySize;
+            // The files give no flash layout per series: it is the one DeviceMap holds, one page
+            // per erase sector, boot memory in its own window.
+            AppState.StartAddressOfFlash = DeviceMap.MainFlashBase;
+            AppState.PageSize = AppState.SectorSize = DeviceMap.SectorSize;
+            AppState.PageCount = DeviceMap.MainFlashSize / DeviceMap.SectorSize;
+            AppState.BootMemoryStart = DeviceMap.BootMemoryBase;
+            AppState.BootMemorySize = DeviceMap.BootMemorySize;
             AppState.BootMemoryEnabled = true;
             OnUiThread(() => ApplyMcuLayout(chip));
         }

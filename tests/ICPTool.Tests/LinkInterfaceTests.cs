@@ -15,9 +15,9 @@ public class LinkInterfaceTests
     {
         CInfoStringName.SetResource("ICPTool.Lang", typeof(ICPTool.FormMain));
         AppState.StartAddressOfFlash = Main;
-        AppState.SectorSize = SimulatedAdapter.SectorSize;
-        AppState.PageSize = SimulatedAdapter.SectorSize;
-        AppState.PageCount = SimulatedAdapter.MainFlashSize / SimulatedAdapter.SectorSize;
+        AppState.SectorSize = DeviceMap.SectorSize;
+        AppState.PageSize = DeviceMap.SectorSize;
+        AppState.PageCount = DeviceMap.MainFlashSize / DeviceMap.SectorSize;
         link = new CLinkInterface(adapter);
         Assert.Equal(0, link.Linker_Open(""));
         Assert.Equal(0, link.Target_SetState(TARGET_RESET_STATE.RESET_PROGRAM));
@@ -89,7 +89,7 @@ public class LinkInterfaceTests
     [Fact]
     public void SectorEraseRefusesAProtectedSectorAndStopsOnCancel()
     {
-        int s = SimulatedAdapter.SectorSize;
+        int s = DeviceMap.SectorSize;
         Assert.Equal(0, link.ProgramFile(File((Main, Bytes(7 * s, 6)))));
         WriteOptions(0xA5, 0xFE);   // EPP bit 0 cleared: sectors 0-3 protected
         link.InitUserSystemDataSet();
