@@ -563,12 +563,13 @@ namespace ICPTool
         }
 
         /// <summary>
-        /// Programs a loaded file: erases every sector its parts cover (the device refuses
-        /// protected ones), then writes PartSize bytes of each part's pData. 0 = ok.
+        /// Programs a loaded file: erases every sector its parts cover that erased does not list
+        /// yet (the device refuses protected ones), then writes PartSize bytes of each part's
+        /// pData. One list passed for all files of a run erases a shared sector once. 0 = ok.
         /// </summary>
-        public byte ProgramFile(FileInfo file)
+        public byte ProgramFile(FileInfo file, List<uint[]> erased = null)
         {
-            List<uint[]> erased = new List<uint[]>();
+            erased = erased ?? new List<uint[]>();
             foreach (HEXFILEPARTINFO part in file.partInfo)
             {
                 byte status = EraseRange(part.PartStartAddress, (uint)part.PartSize, erased);
@@ -668,7 +669,7 @@ namespace ICPTool
             if (sectorSize == 0 || file.partInfo == null)
                 return false;
             uint sectorBase = sectorIndex >= 0x4000
-                ? AppState.IC_START_ADDR + (uint)(sectorIndex - 0x4000) * sectorSize
+                ? AppState.FlashStartAddr + (uint)(sectorIndex - 0x4000) * sectorSize
                 : AppState.StartAddressOfFlash + (uint)sectorIndex * sectorSize;
             data = new byte[sectorSize];
             for (int i = 0; i < data.Length; i++)

@@ -29,7 +29,7 @@ namespace ICPTool
                 // end. The start was already matched to the window, and no ordering between start
                 // and end is required.
                 if (AppState.checkIs_ML523_ML520(AppState.entryIdentifyChip)
-                    && range >= AppState.IC_START_ADDR && range < AppState.IC_START_ADDR + AppState.ICPflash_CellSize)
+                    && range >= AppState.FlashStartAddr && range < AppState.FlashStartAddr + AppState.APFlashSize)
                 {
                     // Inside the cell window a start address is rejected unless this flag is set.
                     if (!AppState.bY5ProductFirst)
@@ -45,7 +45,7 @@ namespace ICPTool
 
                         return false;
                     }
-                    if (level >= AppState.IC_START_ADDR + AppState.ICPflash_CellSize)
+                    if (level >= AppState.FlashStartAddr + AppState.APFlashSize)
                     {
                         // 非法的结束地址
                         ShowMessage(info + StringTable.GetString29()
@@ -950,7 +950,7 @@ namespace ICPTool
                 FileInfo file = AppState.m_FileInfoList[index];
                 // Sector indexes are cast to ushort when sent to the target, so an index above
                 // 65535 would wrap.
-                int[] sectors = AppState.GetFileSectorIndexes(file, (uint)AppState.SectorSize, AppState.IC_START_ADDR, AppState.ICPflash_CellSize);
+                int[] sectors = AppState.GetFileSectorIndexes(file, (uint)AppState.SectorSize, AppState.FlashStartAddr, AppState.APFlashSize);
 
                 AddSuccessMsgToProgress(1);
                 AddSuccessMsgToProgress(file.LoadFileType + StringTable.GetString29() + CInfoStringName.GetInfoString(StringTable.GetString876()));

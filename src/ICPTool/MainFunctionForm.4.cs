@@ -229,6 +229,7 @@ namespace ICPTool
                 linkInterface.Linker_DisConnect();
                 AppState.DeviceConnectStatus = DeviceConnectStatus.LINK_DISCONNECTED;
                 AppState.OperationMode = MODE_TYPE.NONE;
+                textBox_Message.Text = string.Empty;
                 statusTextBox.Text = CInfoStringName.GetInfoString(CInfoStringName.DisConnect_Info);
                 LogMessage(CInfoStringName.GetInfoString(CInfoStringName.DisConnect_Info), true);
                 return;
@@ -293,7 +294,14 @@ namespace ICPTool
             AppState.BootMemoryStart = DeviceMap.BootMemoryBase;
             AppState.BootMemorySize = DeviceMap.BootMemorySize;
             AppState.BootMemoryEnabled = true;
-            OnUiThread(() => ApplyMcuLayout(chip));
+            // The AP area is the boot memory window, its pages counted from 16384.
+            AppState.FlashStartAddr = DeviceMap.BootMemoryBase;
+            AppState.APFlashSize = DeviceMap.BootMemorySize;
+            OnUiThread(() =>
+            {
+                ApplyMcuLayout(chip);
+                textBox_Message.Text = chip + " " + pid.ToString("X") + " " + AppState.GetFlashSize();
+            });
         }
 
         #endregion
@@ -328,25 +336,28 @@ namespace ICPTool
                 MemoryStartAddressForm addressForm = new MemoryStartAddressForm();
                 if (addressForm.ShowDialog(this) != DialogResult.OK)
                     return false;
+                if (!AppState.IsHexString(AppState.MemoStartAddress))
+                    return LoadFailed(file, CInfoStringName.Input_HEX_Error_Info, showError);
                 file.StartAddress = AppState.ParseUInt(AppState.MemoStartAddress, 16);
             }
 
-            string error;
             switch (HexFileLoader.LoadFile(ref file))
             {
                 case HexFileLoader.Success:
                     LogMessage(file.FilePath + StringTable.GetString29() + CInfoStringName.GetInfoString(CInfoStringName.Open_Success_Info), true);
                     return true;
                 case HexFileLoader.FileNotFound:
-                    error = CInfoStringName.Open_File_Failed_Info;
-                    break;
+                    return LoadFailed(file, CInfoStringName.Open_File_Failed_Info, showError);
                 case HexFileLoader.EmptyFile:
-                    error = CInfoStringName.File_Empty_Error_Info;
-                    break;
+                    return LoadFailed(file, CInfoStringName.File_Empty_Error_Info, showError);
                 default:
-                    error = CInfoStringName.File_Format_Error_Info;
-                    break;
+                    return LoadFailed(file, CInfoStringName.File_Format_Error_Info, showError);
             }
+        }
+
+        /// <summary>Reports why a file did not load, in the log and, when asked, in a message box.</summary>
+        private bool LoadFailed(FileInfo file, string error, bool showError)
+        {
             LogMessage(file.FilePath + StringTable.GetString29() + CInfoStringName.GetInfoString(error), true);
             if (showError)
                 ShowMessage(CInfoStringName.GetInfoString(error), CInfoStringName.GetInfoString(CInfoStringName.Messagebox_Error_Info), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -429,10 +440,12 @@ namespace ICPTool
         {
             ShowProgressBar(0);
             SetProgressMessage(CInfoStringName.GetInfoString(CInfoStringName.Download_Programming_Info));
+            // the sectors this run has erased, so that a sector two files share is erased once
+            List<uint[]> erased = new List<uint[]>();
             foreach (FileInfo file in AppState.m_FileInfoList.ToArray())
             {
                 LogMessage(file.FilePath + StringTable.GetString29() + CInfoStringName.GetInfoString(CInfoStringName.Download_Programming_Info), false);
-                byte result = linkInterface.ProgramFile(file);
+                byte result = linkInterface.ProgramFile(file, erased);
                 if (result != 0)
                 {
                     MCUStatus();

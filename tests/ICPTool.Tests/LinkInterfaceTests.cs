@@ -159,7 +159,7 @@ public class LinkInterfaceTests
     {
         FileInfo file = File((Main + 0x900, Bytes(0x1000, 10)));
         Assert.Equal(0, link.ProgramFile(file));
-        int[] sectors = AppState.GetFileSectorIndexes(file, (uint)AppState.SectorSize, AppState.IC_START_ADDR, AppState.ICPflash_CellSize);
+        int[] sectors = AppState.GetFileSectorIndexes(file, (uint)AppState.SectorSize, AppState.FlashStartAddr, AppState.APFlashSize);
         Assert.Equal(new[] { 1, 2, 3 }, sectors);
         foreach (int sector in sectors)
         {

@@ -25,6 +25,8 @@ public class MainFunctionFormTests : IDisposable
     private readonly MainFunctionForm page;
     private readonly List<string> dialogs = new List<string>();
     private readonly Timer answer = new Timer { Interval = 100 };
+    /// <summary>What is typed as a binary file's start address.</summary>
+    private string startAddress = "08000000";
 
     static MainFunctionFormTests()
     {
@@ -53,7 +55,10 @@ public class MainFunctionFormTests : IDisposable
                     continue;
                 dialogs.Add(f.GetType().GetField("msgbox_text", Members)?.GetValue(f) as string ?? f.GetType().Name);
                 if (f is MemoryStartAddressForm)
+                {
+                    ((TextBox)f.GetType().GetField("tbAddr", Members).GetValue(f)).Text = startAddress;
                     Invoke(f, "btnOk_Click", null, EventArgs.Empty);
+                }
                 else if (f is LinkerListForm)
                     Invoke(f, "btnOK_Click", null, EventArgs.Empty);
                 else
@@ -126,21 +131,51 @@ public class MainFunctionFormTests : IDisposable
         Assert.Contains(nameof(LinkerListForm), dialogs);
     }
 
+    private HEXFILEPARTINFO ListFile(uint start, int size)
+    {
+        HEXFILEPARTINFO part = new HEXFILEPARTINFO { PartStartAddress = start, PartSize = size, PartEndAddress = start + (uint)size - 1 };
+        for (int i = 0; i < size; i++)
+            part.pData[i] = (byte)(i * 7 + 1);
+        AppState.m_FileInfoList.Add(new ICPTool.FileInfo { FilePath = start.ToString("X"), LoadFileType = string.Empty, FileSize = size, FileInMemoPos = 1, partInfo = new List<HEXFILEPARTINFO> { part } });
+        return part;
+    }
+
     [Fact]
-    public void WriteProgramsEveryListedFileOnTheTarget()
+    public void WriteProgramsEveryListedFileOnTheTargetEvenWhenTwoShareASector()
     {
         Connect();
-        HEXFILEPARTINFO part = new HEXFILEPARTINFO { PartStartAddress = 0x08000800, PartSize = 0x300, PartEndAddress = 0x08000AFF };
-        for (int i = 0; i < part.PartSize; i++)
-            part.pData[i] = (byte)(i * 7);
-        AppState.m_FileInfoList.Add(new ICPTool.FileInfo { FilePath = "a", LoadFileType = string.Empty, FileSize = part.PartSize, FileInMemoPos = 1, partInfo = new List<HEXFILEPARTINFO> { part } });
+        HEXFILEPARTINFO[] parts = { ListFile(0x08000000, 32), ListFile(0x08000100, 16) };
 
         Get<Button>("button_Write").PerformClick();
         string finished = CInfoStringName.GetInfoString(CInfoStringName.Programming_Finished_Info);
         Assert.True(Until(() => dialogs.Contains(finished)));
-        byte[] device = new byte[part.PartSize];
-        Assert.Equal(0, ((CLinkInterface)Field("linkInterface")).ReadMemory(part.PartStartAddress, part.PartSize, device, 0, part.PartSize, AppState.McuSeries));
-        Assert.Equal(part.pData.Take(part.PartSize), device);
+        foreach (HEXFILEPARTINFO part in parts)
+        {
+            byte[] device = new byte[part.PartSize];
+            Assert.Equal(0, ((CLinkInterface)Field("linkInterface")).ReadMemory(part.PartStartAddress, part.PartSize, device, 0, part.PartSize, AppState.McuSeries));
+            Assert.Equal(part.pData.Take(part.PartSize), device);
+        }
+    }
+
+    [Fact]
+    public void InBootMemoryAPModeTheAPAreaIsTheBootMemoryWindowWithItsPagesFrom16384()
+    {
+        Connect();
+        Assert.Equal(0, ((CLinkInterface)Field("linkInterface")).Target_SetBootMemoryAPMode(0x12345678));
+        // the AP area chosen last time, and no end page saved, so the dialog selects the last AP page
+        AppState.CRCAreaIndex = 1;
+        AppState.CRCEndPageIndex = int.MaxValue;
+        Get<ToolStripMenuItem>("eraseMenuItem").PerformClick();
+        Assert.Contains(nameof(FlashCRCForm), dialogs);
+        Assert.Equal(DeviceMap.BootMemoryBase, AppState.FlashStartAddr);
+        Assert.Equal((uint)DeviceMap.BootMemorySize, AppState.APFlashSize);
+        // the CRC dialog kept the AP area and saved its last page on closing
+        Assert.Equal(1, AppState.CRCAreaIndex);
+        Assert.Equal(DeviceMap.BootMemorySize / DeviceMap.SectorSize - 1, AppState.CRCEndPageIndex);
+        // and the verify counts the second AP page as sector 16385
+        ListFile(DeviceMap.BootMemoryBase + DeviceMap.SectorSize, 4);
+        Assert.Equal(new[] { 0x4001 }, AppState.GetFileSectorIndexes(AppState.m_FileInfoList[0], (uint)AppState.SectorSize, AppState.FlashStartAddr, AppState.APFlashSize));
+        AppState.CRCAreaIndex = AppState.CRCStartPageIndex = AppState.CRCEndPageIndex = 0;
     }
 
     [Fact]
@@ -157,12 +192,19 @@ public class MainFunctionFormTests : IDisposable
         Assert.Equal(link.GetLoadFileCRCCode(flash, flash.Length), crc);
     }
 
-    [Fact]
-    public void AFileThatCannotBeOpenedIsDroppedFromTheList()
+    [Theory]
+    [InlineData(false, "08000000", CInfoStringName.Open_File_Failed_Info)]
+    [InlineData(true, "XYZ", CInfoStringName.Input_HEX_Error_Info)]
+    public void AFileThatCannotBeOpenedOrPlacedIsDroppedFromTheList(bool exists, string typedStart, string error)
     {
-        Invoke(page, "LoadConfigFile", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin"));
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
+        if (exists)
+            File.WriteAllBytes(path, new byte[] { 1, 2, 3, 4 });
+        startAddress = typedStart;
+        Invoke(page, "LoadConfigFile", path);
+        File.Delete(path);
         Assert.Empty(AppState.m_FileInfoList);
-        Assert.Contains(CInfoStringName.GetInfoString(CInfoStringName.Open_File_Failed_Info), dialogs);
+        Assert.Contains(CInfoStringName.GetInfoString(error), dialogs);
     }
 
     [Fact]

@@ -54,8 +54,6 @@ namespace App.Resources
         internal static uint SYSMEMOstartAddr;
         internal static uint FlashStartAddr;
         internal static uint APFlashSize;
-        internal static uint IC_START_ADDR;
-        internal static uint ICPflash_CellSize;
         internal static bool bY5ProductFirst;
         internal static bool IsHaveSecondDisableSlib;
         internal static string FlashSizeText = string.Empty;
@@ -200,7 +198,7 @@ namespace App.Resources
 
         /// <summary>
         /// The device sectors a file's data covers, ascending and each once: main flash counted
-        /// from StartAddressOfFlash, the IC cell window [icStart, icStart + icSize) from 0x4000.
+        /// from StartAddressOfFlash, the AP area [icStart, icStart + icSize) from 0x4000.
         /// </summary>
         internal static int[] GetFileSectorIndexes(ICPTool.FileInfo file, uint sectorSize, uint icStart, uint icSize)
         {
