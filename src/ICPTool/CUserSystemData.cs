@@ -1171,8 +1171,8 @@ namespace ICPTool
                 }
                 else // *.bin, *.dat
                 {
-                    FileStream eFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-                    BinaryReader eReader = new BinaryReader(eFile); // 以二进制的方式来阅读它
+                    using FileStream eFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+                    using BinaryReader eReader = new BinaryReader(eFile); // 以二进制的方式来阅读它
 
                     DataSize = (int)eFile.Length;
                     if (DataSize > 4096)
@@ -1183,7 +1183,7 @@ namespace ICPTool
                     }
 
                     int MaxCopyDataLength = 0;
-                    if (UserSystemData.Length >= (DataSize / 2))
+                    if (UserSystemData.Length * 2 >= DataSize)
                     {
                         MaxCopyDataLength = DataSize;
                     }

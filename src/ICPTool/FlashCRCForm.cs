@@ -255,7 +255,7 @@ namespace ICPTool
                         tempStr = StringTable.GetString6() + u16EndAddr.ToString() + StringTable.GetString579() + (comboBoxSE_E.Items.Count - 1).ToString();
                         tempStr = comboBoxStaEnd.Items[1].ToString() + StringTable.GetString347() + tempStr;
                     }
-                    labelShow.Text = string.Empty;
+                    Invoke(new MethodInvoker(() => labelShow.Text = string.Empty));
                     SetOperationInfo(string.Empty, Color.Black);
                     ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString580()) + tempStr, CInfoStringName.GetInfoString(StringTable.GetString2()), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     OperationStatus = false;

@@ -270,7 +270,7 @@ namespace ICPTool
         public Int32 cbSize;
         public Guid interfaceClassGuid;
         public Int32 flags;
-        public Int32 reserved;
+        public IntPtr reserved;
 
     }
 

@@ -656,8 +656,11 @@ namespace ICPTool
                         {
                             AddSuccessMsgToProgress(CInfoStringName.GetInfoString(StringTable.GetString82()), true);
                             AddSuccessMsgToProgress(-1, true, 1);
-                            statusTextBox.Text = CInfoStringName.GetInfoString(StringTable.GetString82());
-                            statusTextBox.ForeColor = Color.Red;
+                            OnUiThread(() =>
+                            {
+                                statusTextBox.Text = CInfoStringName.GetInfoString(StringTable.GetString82());
+                                statusTextBox.ForeColor = Color.Red;
+                            });
                             isVersionChecking = false;
                             AppState.refreshState = 0;
                             return;
@@ -806,11 +809,10 @@ namespace ICPTool
         {
             try
             {
-                // updateMenuItem is set from this background thread. Any failure, including a
-                // parse or network error, skips saving the check day, so the next start tries
-                // again.
+                // updateMenuItem is set on the UI thread. Any failure, including a parse or network
+                // error, skips saving the check day, so the next start tries again.
                 if (GetDataFromUrl() == 1)
-                    updateMenuItem.Visible = true;
+                    OnUiThread(() => updateMenuItem.Visible = true);
                 SaveCheckNewVersionDay();
             }
             catch

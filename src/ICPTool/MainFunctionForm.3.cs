@@ -106,8 +106,8 @@ namespace ICPTool
             if (!BeginOperationCheck2(false))
                 return;
 
-            // Turning this off lets the worker thread set menu item visibility directly without
-            // Invoke, which would otherwise throw in the debugger.
+            // Cross-thread checks stay off as the constructor leaves them; this worker hands its
+            // menu and dialog changes to the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t1 = new Thread(EnableSysMemoryAPMode);
             t1.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -139,8 +139,11 @@ namespace ICPTool
             if (IsSysMemoryAPMode == 1)
             {
                 AppState.mIsSecurityMode = true;
-                sysApMenuItem.Visible = true;
-                flashMenuItem.Visible = true;
+                OnUiThread(() =>
+                {
+                    sysApMenuItem.Visible = true;
+                    flashMenuItem.Visible = true;
+                });
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString881()), true);
                 ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString881()), CInfoStringName.GetInfoString(StringTable.GetString671()), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -156,7 +159,9 @@ namespace ICPTool
             }
 
             EnableBootMemoryAPMode passwordForm = new EnableBootMemoryAPMode();
-            if (passwordForm.ShowDialog(this) == DialogResult.Cancel)
+            DialogResult passwordResult = DialogResult.Cancel;
+            OnUiThread(() => passwordResult = passwordForm.ShowDialog(this));
+            if (passwordResult == DialogResult.Cancel)
             {
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString883()), true);
                 return;
@@ -170,16 +175,22 @@ namespace ICPTool
                 // On failure the security flag and the boot AP menu are cleared, while the flash
                 // menu stays visible in every branch.
                 AppState.mIsSecurityMode = false;
-                sysApMenuItem.Visible = false;
-                flashMenuItem.Visible = true;
+                OnUiThread(() =>
+                {
+                    sysApMenuItem.Visible = false;
+                    flashMenuItem.Visible = true;
+                });
                 AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString880()), true);
                 OperationResultErrorInfo(LINKERRET, CInfoStringName.GetInfoString(StringTable.GetString880()), true);
                 return;
             }
 
             AppState.mIsSecurityMode = true;
-            sysApMenuItem.Visible = true;
-            flashMenuItem.Visible = true;
+            OnUiThread(() =>
+            {
+                sysApMenuItem.Visible = true;
+                flashMenuItem.Visible = true;
+            });
             AddMessageText(CInfoStringName.GetInfoString(StringTable.GetString884()), true);
             ShowMessage(CInfoStringName.GetInfoString(StringTable.GetString884()), CInfoStringName.GetInfoString(StringTable.GetString671()), MessageBoxButtons.OK, MessageBoxIcon.Information);
             return;
@@ -457,7 +468,8 @@ namespace ICPTool
             // editor type would throw here.
             cellEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
             cellEditingControl.SelectAll();
-            // Adds the hex key filter to the editing control each time a cell edit starts.
+            // The grid reuses its editing control, so the hex key filter is attached to it once.
+            cellEditingControl.KeyPress -= new KeyPressEventHandler(FilterHexKeyPress);
             cellEditingControl.KeyPress += new KeyPressEventHandler(FilterHexKeyPress);
         }
 
@@ -817,6 +829,11 @@ namespace ICPTool
                 return;
             }
             LINKERRET = linkInterface.Target_ReadCRC(out CRC);
+            if (LINKERRET != 0)
+            {
+                ShowMessage(StringTable.GetString911(), StringTable.GetString912(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             ShowMessage(StringTable.GetString913() + CRC.ToString(StringTable.GetString229()), StringTable.GetString914(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             return;
 

@@ -164,10 +164,10 @@ namespace ICPTool
                     {
                         for(int j = 1; j < 5; j++)
                         {
-                            // The emptiness test reads cell j, while the backup grid's loop tests
-                            // cell 4j-3, the low byte of the word being built; a row ends at the
-                            // first empty cell checked.
-                            if(String.IsNullOrEmpty(mainDataGrid.Rows[i].Cells[j].Value.ToString()))
+                            // The emptiness test reads cell 4j-3, the low byte of the word being
+                            // built, as the backup grid's loop does; a row ends at the first empty
+                            // cell checked.
+                            if(String.IsNullOrEmpty(mainDataGrid.Rows[i].Cells[4 * j - 3].Value.ToString()))
                             {
                                 break;
                             }
@@ -350,9 +350,12 @@ namespace ICPTool
             }
 
             // The range is checked only after a progress bar may already be open for a matching
-            // device name, so a zero or negative length returns with that bar still showing.
+            // device name, so a zero or negative length closes it before returning.
             if(totalLength <= 0)
+            {
+                CloseProgressBar();
                 return false;
+            }
             ShowProgressBar(1);
 
             // Only the start address is classified. A range that begins in one region and runs
@@ -516,7 +519,7 @@ namespace ICPTool
                 // with unlocked still false.
                 while(!unlocked)
                 {
-                    OfflineFlashPWRForm previewForm = new OfflineFlashPWRForm();
+                    using OfflineFlashPWRForm previewForm = new OfflineFlashPWRForm();
                     DialogResult result = previewForm.ShowDialog(this);
                     if(previewForm.buttonType == 0)
                     {

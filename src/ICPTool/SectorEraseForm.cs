@@ -125,11 +125,16 @@ namespace ICPTool
         }
 
         /// <summary>
-        /// Called once per erased item through the link interface delegate, from the erase thread
-        /// that reaches it.
+        /// Called once per erased item through the link interface delegate; from the erase thread
+        /// it re-enters itself on the UI thread.
         /// </summary>
         public void RefreshPersentAndInfo(string str, string str1)//AutoRefreshPersent
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new CLinkInterface.ShowPersentDelegate(this.RefreshPersentAndInfo), str, str1);
+                return;
+            }
             // The counter advances before the range check, so calls beyond Maximum only increase
             // it and report nothing.
             this.iNowProgress_Sector ++;
@@ -166,8 +171,8 @@ namespace ICPTool
             if (this.m_isEraseProcessing)
                 return;
             this.m_isEraseProcessing = true;
-            // Only erase type 0 starts an erase; for other types the flag stays set after this
-            // click.
+            // Only erase type 0 starts an erase; for other types nothing starts and the flag is
+            // cleared again.
             if (this.m_intEraseType == 0)//擦除
             {
                 if (this.mapingList1.isCheckedItemProtected())
@@ -183,6 +188,8 @@ namespace ICPTool
                 t.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
                 t.Start();
             }
+            else
+                this.m_isEraseProcessing = false;
 
         }
 
@@ -253,8 +260,8 @@ namespace ICPTool
             int[] dwSectorBaseAddr = null;
             bool isMain = false;
             bool isBank3 = false;
-            dwSector = this.mapingList1.getCheckedIndex();
-            dwSectorBaseAddr = this.mapingList1.getCheckedBeginAddr();
+            dwSector = (int[])this.Invoke(new Func<int[]>(this.mapingList1.getCheckedIndex));
+            dwSectorBaseAddr = (int[])this.Invoke(new Func<int[]>(this.mapingList1.getCheckedBeginAddr));
             if ((dwSectorBaseAddr == null) || (dwSector == null))
             {
                 m_isEraseProcessing = false;
@@ -313,12 +320,15 @@ namespace ICPTool
                     (byte)AppState.ucUSBBridgeConnType,
                     AppState.Main_Info_Get(),
                     AppState.ParseUInt(AppState.ucBankMapRAM, 16));
-            // These controls are updated directly from the worker thread.
-            this.progressBar1.Minimum = 0;
-            this.progressBar1.Maximum = dwSector.Length;
+            // These controls belong to the UI thread, so the worker sets them through Invoke.
+            this.Invoke(new MethodInvoker(() =>
+            {
+                this.progressBar1.Minimum = 0;
+                this.progressBar1.Maximum = dwSector.Length;
 
-            this.iNowProgress_Sector = 0;
-            this.txPercent.Text = "0%";
+                this.iNowProgress_Sector = 0;
+                this.txPercent.Text = "0%";
+            }));
 
             // Clears any earlier handler before adding this form's handler, then resets cancel so
             // a previous cancel does not stop this run.
@@ -338,7 +348,7 @@ namespace ICPTool
             }
             this.ShowResultEvent(StringTable.GetString53());
             m_isEraseProcessing = false;
-            this.Close();
+            this.Invoke(new MethodInvoker(this.Close));
         }
 
         //点击退出

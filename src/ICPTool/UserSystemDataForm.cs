@@ -625,7 +625,7 @@ namespace ICPTool
             {
                 if (linkInterface.DisableAccessProtection(AppState.McuSeries, num, AppState.CHIP_USER_OPTION))
                 {
-                    ReloadFromDevice();
+                    Invoke(new System.Func<bool>(ReloadFromDevice));
                     FinishProgress();
                     ShowMessage(
                         CInfoStringName.GetInfoString(StringTable.GetString1254()),
@@ -643,7 +643,8 @@ namespace ICPTool
             // counts as a change. For example, eopb0Value 0xFF with entry 0 chosen needs the
             // check.
             var flag = false;
-            if ((comboBoxEopb0.SelectedIndex == 0 && (eopb0Value & 1) == 1) || (comboBoxEopb0.SelectedIndex == 1 && (eopb0Value & 1) == 0))
+            var eopb0Index = (int)Invoke(new System.Func<int>(() => comboBoxEopb0.SelectedIndex));
+            if ((eopb0Index == 0 && (eopb0Value & 1) == 1) || (eopb0Index == 1 && (eopb0Value & 1) == 0))
             {
                 flag = true;
             }
@@ -666,9 +667,10 @@ namespace ICPTool
                 }
             }
             // WriteConfiguration can clear this flag to suppress the result message. It starts
-            // true so a failure still reports unless told otherwise.
+            // true so a failure still reports unless told otherwise. It reads and refreshes the
+            // dialog's controls, so it runs on the UI thread.
             var flag2 = true;
-            if (!WriteConfiguration(ref flag2))
+            if (!(bool)Invoke(new System.Func<bool>(() => WriteConfiguration(ref flag2))))
             {
                 FinishProgress();
                 if (flag2)
@@ -991,7 +993,7 @@ namespace ICPTool
         }
 
         /// <summary>
-        /// Checks that key boxes 0–3 are non-empty and valid hex bytes. An empty box gives a
+        /// Checks that key boxes 0–7 are non-empty and valid hex bytes. An empty box gives a
         /// warning, and bad text gives an error naming the field.
         /// </summary>
         private bool ValidateBank3Keys()
@@ -1059,6 +1061,25 @@ namespace ICPTool
                     CInfoStringName.GetInfoString(StringTable.GetString2()), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Hand);
                 return false;
+            }
+            foreach (var (textBoxKey, labelKey) in new[] { (textBoxKey4, labelKey4), (textBoxKey5, labelKey5), (textBoxKey6, labelKey6), (textBoxKey7, labelKey7) })
+            {
+                if (string.IsNullOrEmpty(textBoxKey.Text))
+                {
+                    ShowMessage(StringTable.GetString108() + labelKey.Text + StringTable.GetString108() + CInfoStringName.GetInfoString(StringTable.GetString1261()),
+                        CInfoStringName.GetInfoString(StringTable.GetString33()), System.Windows.Forms.MessageBoxButtons.OK,
+                        System.Windows.Forms.MessageBoxIcon.Exclamation);
+                    return false;
+                }
+                if (!AppState.IsValidHexByte(textBoxKey.Text))
+                {
+                    ShowMessage(
+                        StringTable.GetString108() + labelKey.Text + StringTable.GetString108() +
+                        CInfoStringName.GetInfoString(StringTable.GetString37()),
+                        CInfoStringName.GetInfoString(StringTable.GetString2()), System.Windows.Forms.MessageBoxButtons.OK,
+                        System.Windows.Forms.MessageBoxIcon.Hand);
+                    return false;
+                }
             }
             return true;
         }
@@ -1247,12 +1268,14 @@ namespace ICPTool
         }
 
         /// <summary>
-        /// Each time a cell editor is shown, the key filter handler is attached to it.
+        /// Each time a cell editor is shown, the key filter handler is attached to it; the grid
+        /// reuses the editor, so an earlier attachment is removed first.
         /// </summary>
         private void DataGridView_EditingControlShowing(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e)
         {
             hexEditingControl = (System.Windows.Forms.DataGridViewTextBoxEditingControl)e.Control;
             hexEditingControl.SelectAll();
+            hexEditingControl.KeyPress -= HexEditingControl_KeyPress;
             hexEditingControl.KeyPress += HexEditingControl_KeyPress;
         }
 

@@ -70,4 +70,11 @@ public class AppStateTests
         XmlSettingsHelper.SetNodeValue(doc, "b", "3");
         Assert.Equal("<s><a>2</a><b>3</b></s>", doc.OuterXml);
     }
+
+    [Fact]
+    public void DeviceInterfaceDataHasTheNativeSize()
+    {
+        // cbSize, the class GUID, flags and a pointer-sized reserved field, aligned to a pointer
+        Assert.Equal(IntPtr.Size == 8 ? 32 : 28, System.Runtime.InteropServices.Marshal.SizeOf(typeof(SP_DEVICE_INTERFACE_DATA)));
+    }
 }

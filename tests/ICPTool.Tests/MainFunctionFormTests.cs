@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using App.Resources;
+using App.Text;
 using ICPTool;
 using Xunit;
 
@@ -190,6 +191,30 @@ public class MainFunctionFormTests : IDisposable
         Assert.Equal(0, link.ReadMemory(AppState.StartAddressOfFlash, flash.Length, flash, 0, flash.Length, AppState.McuSeries));
         Assert.Equal(0, link.Target_ReadCRC(out uint crc));
         Assert.Equal(link.GetLoadFileCRCCode(flash, flash.Length), crc);
+    }
+
+    /// <summary>The target's CRC unit refuses to start.</summary>
+    private class CrcRefusingAdapter : ILinkTransport
+    {
+        private readonly SimulatedAdapter device = new SimulatedAdapter();
+
+        public byte Transfer(byte command, byte[] request, out byte[] reply)
+        {
+            reply = new byte[0];
+            if (command == (byte)VENDOR_CMD_ENUM.WRITE_REGISTER
+                && DeviceMap.RegisterName(AppState.entryIdentifyChip, BitConverter.ToUInt32(request, 0)) == nameof(FLASH3_REGISTERS.FLASH_CRC_CTRL))
+                return LINK_STATUS.FAILED;
+            return device.Transfer(command, request, out reply);
+        }
+    }
+
+    [Fact]
+    public void CrcCheckReportsAFailedReadAndShowsNoValue()
+    {
+        typeof(MainFunctionForm).GetField("linkInterface", Members).SetValue(page, new CLinkInterface(new CrcRefusingAdapter()));
+        Connect();
+        Get<ToolStripMenuItem>("crcCheckMenuItem").PerformClick();
+        Assert.Equal(new[] { StringTable.GetString911() }, dialogs);
     }
 
     [Theory]

@@ -112,7 +112,7 @@ namespace App.Resources
                     {
                         //hex starting address
                         int temp0 = AppState.ParseInt(data[j].Substring(9, 4), 16);
-                        extended = Convert.ToInt32(temp0 * Math.Pow(2, 16));
+                        extended = temp0 << 16;
 
                         // Looks ahead to the next data record so the new part starts at that
                         // record's offset rather than at offset 0. A second address record before
@@ -336,9 +336,10 @@ namespace App.Resources
                     }
                 }
 
-                // LoadFileType is whatever follows the last separator found in the path.
-                string temp1 = fileInfo.FilePath.Substring(fileInfo.FilePath.LastIndexOf(StringTable.GetString95()));
-                fileInfo.LoadFileType = temp1.Substring(1);
+                // LoadFileType is whatever follows the last separator found in the path; a path
+                // without one has none.
+                int temp1 = fileInfo.FilePath.LastIndexOf(StringTable.GetString95());
+                fileInfo.LoadFileType = temp1 < 0 ? string.Empty : fileInfo.FilePath.Substring(temp1 + 1);
 
                 int FileSize = 0;
                 for (int i = 0; i < fileInfo.partInfo.Count; i++)
@@ -448,8 +449,8 @@ namespace App.Resources
                 fs.Close();
                 br.Close();
 
-                String temp2 = fileInfo.FilePath.Substring(fileInfo.FilePath.LastIndexOf(StringTable.GetString95()));
-                fileInfo.LoadFileType = temp2.Substring(1);
+                int temp2 = fileInfo.FilePath.LastIndexOf(StringTable.GetString95());
+                fileInfo.LoadFileType = temp2 < 0 ? string.Empty : fileInfo.FilePath.Substring(temp2 + 1);
                 fileInfo.FileSize = FileSize;
                 fileInfo.Filechecksum = DataChecksum;
 
